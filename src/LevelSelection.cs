@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class LevelSelection : MonoBehaviour
+{
+    public int unlockedLevels = 1;
+
+    public void Unlocks()
+    {
+        unlockedLevels++;
+    }
+}

@@ -1,0 +1,4 @@
+public class S_AdsSetting
+{
+    public static S_Rewardedvideo reward_obj;
+}
